@@ -27,6 +27,12 @@ namespace Altetro
 			return (List.Add(value));
 		}
 
+		public void AddRange(ReportLabel[] values)
+		{
+			foreach (ReportLabel value in values)
+				List.Add(value);
+		}
+
 		public int IndexOf(ReportLabel value)
 		{
 			return (List.IndexOf(value));
