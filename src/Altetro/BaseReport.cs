@@ -87,8 +87,7 @@ namespace Altetro
 		}
 
 		/// <summary>
-		/// Setting true switches the page to landscape, but setting false never clears
-		/// DefaultPageSettings.Landscape; it only swaps in the portrait margins.
+		/// Turns the page to landscape or back to portrait, with the margins of that orientation.
 		/// </summary>
 		public bool Landscape
 		{
@@ -99,9 +98,9 @@ namespace Altetro
 			set
 			{
 				_Landscape = value;
+				printDoc.DefaultPageSettings.Landscape = _Landscape;
 				if(_Landscape)
 				{
-					printDoc.DefaultPageSettings.Landscape = true;
 					PrintMargins = new Margins(25, 55, 40, 40);
 				}
 				else

@@ -543,6 +543,8 @@ namespace Altetro
         {
            // Same formula as in reset; a higher index gives a lower threshold.
            Nivo = SuSize - cbx.SelectedIndex;
+           // The puzzle was made at the old level, so it is dropped until Proces makes a new one.
+           tabela = null;
         }
 
 		///<summary>
@@ -583,6 +585,8 @@ namespace Altetro
                     tSize = 30;
                     break;
             }
+            // The puzzle was made at the old size, so it is dropped until Proces makes a new one.
+            tabela = null;
         }
 
 		///<summary>

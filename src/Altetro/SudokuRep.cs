@@ -16,8 +16,8 @@ namespace Altetro
         public SudokuRep(Sudoku refForm)
         {
             this.forma = refForm;
-            // The document name and the titles carry the chosen size text, so the form's combo
-            // boxes must still hold the selection the puzzle was generated with.
+            // The document name and the titles carry the chosen size text; the form drops its
+            // puzzle when either list changes, so they hold the selection it was generated with.
             this.printDoc.DocumentName = global::a.b.농놁() + this.forma.cbSize.SelectedItem.ToString();
             // The first header label is removed twice, dropping the first two labels of the base
             // header before the grid labels are added.
