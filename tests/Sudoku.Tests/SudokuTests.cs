@@ -91,21 +91,14 @@ namespace Sudoku.Tests
 		}
 
 		[Fact]
-		public void PrintBeforeAnyPuzzleOpensNothing()
+		public void PrintBeforeAnyPuzzleOrAfterAnotherSizeOpensNothing()
 		{
 			using (Altetro.Sudoku form = Start())
 			{
 				Click<PrintBtn>(form);
 				Assert.Null(form.tabela);
 				Assert.Single(Application.OpenForms.Cast<Form>());
-			}
-		}
 
-		[Fact]
-		public void PrintAfterAnotherSizeIsChosenOpensNothing()
-		{
-			using (Altetro.Sudoku form = Start())
-			{
 				Click<ProcesBtn>(form);
 				form.cbSize.SelectedIndex = 4;
 				Click<PrintBtn>(form);
