@@ -55,7 +55,7 @@ namespace Sudoku.Tests
 		{
 			using (Altetro.Sudoku form = Start())
 			{
-								for (int size = 0; size < 5; size++)
+				for (int size = 0; size < 5; size++)
 				{
 					form.cbSize.SelectedIndex = size;
 					Click<ProcesBtn>(form);
@@ -69,6 +69,7 @@ namespace Sudoku.Tests
 						Assert.Equal(all, Enumerable.Range(0, n).Select(j => form.Result[j, i]).OrderBy(v => v));
 						int top = i / (n / form.BlokW) * form.BlokH, left = i % (n / form.BlokW) * form.BlokW;
 						Assert.Equal(all, Enumerable.Range(0, n).Select(c => form.Result[top + c / form.BlokW, left + c % form.BlokW]).OrderBy(v => v));
+						Assert.True(Enumerable.Range(0, n).Count(c => form.tabela[top + c / form.BlokW, left + c % form.BlokW] == 0) >= form.BlokW);
 						for (int j = 0; j < n; j++)
 							Assert.True(form.tabela[i, j] == 0 || form.tabela[i, j] == form.Result[i, j]);
 					}
