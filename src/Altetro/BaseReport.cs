@@ -115,9 +115,9 @@ namespace Altetro
 				if(pY > Screen.PrimaryScreen.Bounds.Height)
 					pY = Screen.PrimaryScreen.Bounds.Height - 30;
 
-				// The window is placed half its width to the left of the screen's right edge; for
-				// an 827 wide page on a 1920 wide screen it starts at x = 1507.
-				stdPreview.SetBounds(Screen.PrimaryScreen.Bounds.Width - pX/2,0,pX,pY);
+				// The window is centred across the screen; for an 827 wide page on a 1920 wide
+				// screen it starts at x = 546.
+				stdPreview.SetBounds((Screen.PrimaryScreen.Bounds.Width - pX)/2,0,pX,pY);
 			}
 		}
 
@@ -202,9 +202,10 @@ namespace Altetro
 				imgControl.SaveAs = (SaveImageAs)SaveMod;
 		
                 PdfPrintDocument pdfDoc = new PdfPrintDocument(doc, imgControl);
-                // Reuses the same page handler as printing, so row and page counters shared with
-                // PrintPage must start from their initial values.
+                // Reuses the same page and end handlers as printing, so the row and page counters
+                // shared with PrintPage are reset after the PDF as after a print.
                 pdfDoc.PrintPage += new PrintPageEventHandler(printDoc_PrintPage);
+                pdfDoc.EndPrint += new PrintEventHandler(printDoc_EndPrint);
 
 				// Margins are in hundredths of an inch and are passed to the PDF document in
 				// inches; 52 becomes 0.52.
@@ -268,16 +269,17 @@ namespace Altetro
 			int pW = ev.MarginBounds.Width;
 			int pY = bandY;
 
+			// The background is filled before the top and bottom lines are drawn, so it does not
+			// cover them.
+			if(Band.BackColor != Color.Empty)
+				using(SolidBrush backBrush = new SolidBrush(Band.BackColor))
+					ev.Graphics.FillRectangle(backBrush, bandX, bandY, bandW, Band.Height);
+
 			Pen pen = new Pen(Color.Black, 1);
 			if(Band.DrawTop)
 				ev.Graphics.DrawLine(pen, pX,pY, pX + bandW,pY);
 			if(Band.DrawBotton)
 				ev.Graphics.DrawLine(pen, pX, pY + Band.Height, pX + bandW, pY+Band.Height);
-
-			// The background is filled after the top and bottom lines are drawn, so it covers any
-			// part of them that falls inside the band.
-			if(Band.BackColor != Color.Empty)
-				ev.Graphics.FillRectangle(new SolidBrush(Band.BackColor), bandX, bandY, bandW, Band.Height);
 
 			StringFormat lblFormat = new StringFormat();
 			SizeF lblSize = new SizeF();
@@ -303,14 +305,16 @@ namespace Altetro
 				// boja ispune
 				if(myLabel.BackColor != Color.Empty)
 				{
-					ev.Graphics.FillRectangle(new SolidBrush(myLabel.BackColor), 
+					SolidBrush backBrush = new SolidBrush(myLabel.BackColor);
+					ev.Graphics.FillRectangle(backBrush, 
 						pX + myLabel.Left, 
 						pY + myLabel.Top,
 						myLabel.Width,
 						myLabel.Height);
-					// A label that is only filled, with no text, stops here so no empty string is
-					// measured.
-					if(myLabel.Text == Txt.empty) continue;
+					backBrush.Dispose();
+					// A label that is only filled, with no text and no lines, stops here so no empty
+					// string is measured.
+					if(myLabel.Text == Txt.empty && !myLabel.DrawTop && !myLabel.DrawBottom && !myLabel.DrawFrame) continue;
 				}
 
 				// ramovi
@@ -364,6 +368,9 @@ namespace Altetro
 
 				if (myLabel.Font == Band.Font)	myLabel.Font = null;
 			}
+			pen.Dispose();
+			lblFormat.Dispose();
+			myDrawBrush.Dispose();
 			bandY += Band.Height;
 		}
 
@@ -393,6 +400,7 @@ namespace Altetro
 				lblFormat.Alignment = (StringAlignment)myLabel1.Alignment;				
 					
 				int T = LineH;
+				lblSize.Width = (float)(myLabel1.Width);
 				ev.Graphics.MeasureString(text, Band.Font, lblSize, lblFormat, out charsFitted, out noLines);
 				// Alignment 0 and 1 (near and centre) get a wrapped text block; other alignments
 				// keep one line height.
@@ -405,6 +413,7 @@ namespace Altetro
 
 				ev.Graphics.DrawString(text, Band.Font, myDrawBrush, myRectangle, lblFormat);
 			}
+			lblFormat.Dispose();
 
 			bandY += rowHeight;
 		}
@@ -428,9 +437,9 @@ namespace Altetro
 		}
 
 		/// <summary>
-		/// Doubles use the label's Format, or N2 when none is set. A result of exactly "0.00" is
-		/// replaced by ZeroValue when one is set. Dates drop the time and are written as
-		/// day.month.year.
+		/// Doubles use the label's Format, or N2 when none is set. A result that reads as zero in
+		/// that format is replaced by ZeroValue when one is set. Dates drop the time and are
+		/// written as day.month.year.
 		/// </summary>
 		private string getColumnText(ReportLabel myLabel, DataView dataView)
 		{
@@ -445,7 +454,7 @@ namespace Altetro
 				string format = "N2";
 				if (myLabel.Format != null) format = myLabel.Format;
 				string s = Convert.ToDouble(drv[myLabel.Text]).ToString(format);
-				if (myLabel.ZeroValue != null && s == "0.00") s = myLabel.ZeroValue;
+				if (myLabel.ZeroValue != null && s == 0d.ToString(format)) s = myLabel.ZeroValue;
 				return s;
 			}
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using Altetro;
@@ -46,13 +47,18 @@ namespace Sudoku.Tests
 		Font font1 = new Font("Verdana", 8), font2 = new Font("Verdana", 9);
 
 		[Fact]
-		public void PrintWithoutTheDialogPrintsThePagesAndResetsTheCounters()
+		public void PdfAndPrintWithoutTheDialogPrintThePagesAndResetTheCounters()
 		{
 			Report rep = new Report();
+			rep.PdfFilePath = Path.Combine(Path.GetTempPath(), "report");
+			File.Delete(rep.CreatePdfFile());
+			Assert.Equal(0, rep.rowPos);
+			Assert.Equal(0, rep.PageNo);
 			PreviewPrintController preview = new PreviewPrintController();
 			rep.printDoc.PrintController = preview;
 			rep.Print();
-			Assert.Equal(1, rep.Pages);
+			// One page in the PDF, one printed.
+			Assert.Equal(2, rep.Pages);
 			Assert.Single(preview.GetPreviewPageInfo());
 			Assert.Equal(0, rep.rowPos);
 			Assert.Equal(0, rep.PageNo);
