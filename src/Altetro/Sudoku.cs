@@ -148,8 +148,8 @@ namespace Altetro
             // Example: 9×9 with difficulty index 2 gives Nivo 7.
             Nivo = SuSize - cbx.SelectedIndex;
             this.SuspendLayout();
-            panSudoku.Width = tSize * SuSize;
-            panSudoku.Height = tSize * SuSize;
+            panSudoku.Width = tSize * SuSize + 2 * (SuSize / BlokW - 1);
+            panSudoku.Height = tSize * SuSize + 2 * (SuSize / BlokH - 1);
             panSudoku.Top = 95;
             panSudoku.Left = 80;
             if (panSudoku.Controls.Count > 0)
@@ -157,23 +157,28 @@ namespace Altetro
                 // Walks backwards so removing a control does not shift the ones still to be
                 // visited.
                 for (int i = panSudoku.Controls.Count - 1; i > -1; --i)
-                    panSudoku.Controls.Remove(panSudoku.Controls[i]);
+                {
+                    Control lab = panSudoku.Controls[i];
+                    panSudoku.Controls.Remove(lab);
+                    lab.Font.Dispose();
+                    lab.Dispose();
+                }
             }
             int tOffset = 0;
             for (int i = 0; i < SuSize; i++)
             {
                 tOffset = i * tSize;
-                if (i == BlokH) tOffset += 2;
-                if (i == BlokH * 2) tOffset += 2;
-                if (i == BlokH * 3) tOffset += 2;
+                if (i >= BlokH) tOffset += 2;
+                if (i >= BlokH * 2) tOffset += 2;
+                if (i >= BlokH * 3) tOffset += 2;
 
                 int lOffset = 0;
                 for (int j = 0; j < SuSize; j++)
                 {
                     lOffset = j * tSize;
-                    if (j == BlokW) lOffset += 2;
-                    if (j == BlokW * 2) lOffset += 2;
-                    if (j == BlokW * 3) lOffset += 2;
+                    if (j >= BlokW) lOffset += 2;
+                    if (j >= BlokW * 2) lOffset += 2;
+                    if (j >= BlokW * 3) lOffset += 2;
 
                     int nLabel = i * SuSize + j;
                     Label lab = new Label();
@@ -554,7 +559,8 @@ namespace Altetro
         private void cbSize_IndexChanged(object sender, System.EventArgs e)
         {
             // BlokH × BlokW must equal SuSize for block numbering and the candidate lists to hold.
-            // Only the two largest sizes shrink tSize so the grid fits on screen.
+            // Only the two largest sizes shrink tSize from 40 so the grid fits on screen.
+            tSize = 40;
             switch (cbSize.SelectedIndex)
             {
                 case 0:
