@@ -137,8 +137,8 @@ namespace Altetro
             for (int i = 0; i < SuSize; ++i)
                 this.izbaci(i);
 
-            // Keeps emptying cells until puni finds none above the level threshold.
-            do {; } while (puni());
+            // Keeps emptying cells until prazni finds none above the level threshold.
+            do {; } while (prazni());
 
             Stampanje.Focus();
         }
@@ -185,7 +185,7 @@ namespace Altetro
                     lab.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
                     lab.Font = new System.Drawing.Font(global::a.b.놈(), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
                     lab.Location = new System.Drawing.Point(lOffset, tOffset);
-                    // The name carries the row-major index i × SuSize + j, which glazdaTabele uses
+                    // The name carries the row-major index i × SuSize + j, which labelaPolja uses
                     // to find the label again.
                     lab.Name = global::a.b.놢() + nLabel.ToString();
                     lab.BackColor = System.Drawing.Color.AliceBlue;
@@ -231,7 +231,7 @@ namespace Altetro
                 for (int j = 0; j < SuSize; ++j)
                 {
                     tabela[i, j] = 0;
-                    Label lab = glazdaTabele(i, j);
+                    Label lab = labelaPolja(i, j);
                     lab.Text = global::a.b.농();
                     lab.Refresh();
                 }
@@ -302,15 +302,14 @@ namespace Altetro
 		///</returns>
         private int slucajniBroj(int red, int kol)
         {
-            string mvx = dajOpcije(red, kol);
+            string mogucnosti = dajOpcije(red, kol);
             // Two characters per candidate, so the length divided by two is the count.
-            int n = mvx.Length / 2;       //preostalo opcija za trazeno polje
+            int n = mogucnosti.Length / 2;       //preostalo opcija za trazeno polje
             if (n == 0)                  //indikacija da nije pronadjena odgovarajuca vrednost
                 return (0);
             int r = rnd.Next(n);            //koji broj mogucnosti ce se uzeti 
             // The two-character slot may hold padding, which Trim removes before conversion.
-            int nOut = Convert.ToInt16(mvx.Substring(r * 2, 2).Trim());
-            return (nOut);
+            return (Convert.ToInt16(mogucnosti.Substring(r * 2, 2).Trim()));
         }
 
 		
@@ -366,15 +365,15 @@ namespace Altetro
 		///</summary>
         private void azurirajPolje(int red, int kol)
         {
-            Label lab = glazdaTabele(red, kol);
+            Label lab = labelaPolja(red, kol);
             lab.Text = tabela[red, kol].ToString();
 			lab.Refresh();
         }
 
 		///<summary>
-		/// Pretvara x,y u jedinstveni index u labelu po azdama.
+		/// Pretvara x,y u jedinstveni index u labelu po nazivu.
 		///</summary>
-        private Label glazdaTabele(int red, int kol)
+        private Label labelaPolja(int red, int kol)
         {
             // Row-major index, matching the names given to the labels in reset.
             int n = kol + red * SuSize;
@@ -393,17 +392,17 @@ namespace Altetro
 		///<summary>
 		/// Prazni BlokW slucajno izabranih polja u bloku sa zadatim rednim brojem
 		///</summary>
-        private void izbaci(int red)
+        private void izbaci(int blok)
         {
-            // Blocks are numbered row by row, so block number red sits at block row red /
-            // sirokiBlok and block column red % sirokiBlok.
+            // Blocks are numbered row by row, so block number blok sits at block row blok /
+            // blokovaURedu and block column blok % blokovaURedu.
             int n, i, j,
-                sirokiBlok = SuSize / BlokW,			//broj blokova u jednom redu
-                n1 = red / sirokiBlok,					//red bloka
+                blokovaURedu = SuSize / BlokW,			//broj blokova u jednom redu
+                n1 = blok / blokovaURedu,					//red bloka
                 n2;                 //kolona bloka
-            long
-                jednaNoviH;
-            Math.DivRem(red, sirokiBlok, out n2);
+            int
+                kolUBloku;
+            Math.DivRem(blok, blokovaURedu, out n2);
             string
                        mogucnost = global::a.b.녲().Substring(0, SuSize * 2);
 
@@ -419,13 +418,13 @@ namespace Altetro
                     --z;
                     continue;
                 }
-                Math.DivRem(n, BlokW, out jednaNoviH);
+                Math.DivRem(n, BlokW, out kolUBloku);
                 // Example for 6×6 (blocks 2 high, 3 wide): block 3 is block row 1, column 1; n = 4
                 // gives cell (2 + 1, 3 + 1) = (3, 4).
                 i = n1 * BlokH + n / BlokW;
-                j = n2 * BlokW + (int)jednaNoviH;
+                j = n2 * BlokW + kolUBloku;
                 tabela[i, j] = 0;   //prazni izabrano polje
-                Label lab = glazdaTabele(i, j);
+                Label lab = labelaPolja(i, j);
                 lab.Text = global::a.b.농();
                 lab.Refresh();
                 mogucnost = mogucnost.Replace(nVal, global::a.b.농());
@@ -440,7 +439,7 @@ namespace Altetro
 		/// Vraca true - ako je polje ispraznjeno
 		///</returns>
 
-        private bool puni()
+        private bool prazni()
         {
             int red = -1, kol = -1;   //koordinata za izbor elemta za razmatranje
             int max = 0;
@@ -452,7 +451,7 @@ namespace Altetro
                     {
                         // broj upotrebljenih brojeva u okviru reda, kolone i bloka gde se
                         // nalazi element (i,j)
-                        int brOpcija = dajOpcije2(i, j).Length;
+                        int brOpcija = dajUpotrebljene(i, j).Length;
                         // The length is twice the count of distinct numbers around the cell. A
                         // cell is emptied only while more than Nivo numbers are visible to it;
                         // higher difficulty lowers Nivo, so more cells are emptied.
@@ -472,7 +471,7 @@ namespace Altetro
                 return (false);
 
             tabela[red, kol] = 0;
-            Label lab = glazdaTabele(red, kol);
+            Label lab = labelaPolja(red, kol);
             lab.Text = global::a.b.농();
             lab.Refresh();
             return (true);
@@ -486,7 +485,7 @@ namespace Altetro
 		/// String svih brojeva koji su upotrebljeni za dato polje u tabeli
 		///</returns>
 
-        private string dajOpcije2(int red, int kol)
+        private string dajUpotrebljene(int red, int kol)
         {
             // Each distinct number is appended once, so the length divided by two counts numbers
             // seen in the row, column and block together.
