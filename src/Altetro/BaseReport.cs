@@ -298,8 +298,8 @@ namespace Altetro
 					myLabel.Left = 0;
 					myLabel.Width = pW;
 				}
-				lblSize.Width = (float)(myLabel.Width);
-				lblSize.Height = (float)(myLabel.Height);
+				lblSize.Width = myLabel.Width;
+				lblSize.Height = myLabel.Height;
 
 				string text = myLabel.Text;
 				// boja ispune
@@ -387,7 +387,7 @@ namespace Altetro
 
 			SizeF lblSize = new SizeF();
 			StringFormat lblFormat = new StringFormat();
-			lblSize.Width = (float)(myLabel.Width);
+			lblSize.Width = myLabel.Width;
 
 			int noLines, charsFitted;
 			ev.Graphics.MeasureString(text, Band.Font, lblSize, lblFormat, out charsFitted, out noLines);
@@ -400,7 +400,7 @@ namespace Altetro
 				lblFormat.Alignment = (StringAlignment)myLabel1.Alignment;				
 					
 				int T = LineH;
-				lblSize.Width = (float)(myLabel1.Width);
+				lblSize.Width = myLabel1.Width;
 				ev.Graphics.MeasureString(text, Band.Font, lblSize, lblFormat, out charsFitted, out noLines);
 				// Alignment 0 and 1 (near and centre) get a wrapped text block; other alignments
 				// keep one line height.
@@ -425,7 +425,7 @@ namespace Altetro
 			int offsetX = 0, offsetW=0;
 			// Near-aligned text is moved 3 units right, far-aligned text is kept 2 units off the
 			// right edge, and a lone "-" is kept 15 units off it.
-			if ((int)strFormat.Alignment == 0) offsetX = 3;
+			if (strFormat.Alignment == StringAlignment.Near) offsetX = 3;
 			if (strFormat.Alignment == StringAlignment.Far) offsetW = 2;
 			if(text == "-") offsetW = 15;
 
@@ -487,7 +487,7 @@ namespace Altetro
 				{
 					// A "|" entry adds a placeholder label without a position, but it still takes
 					// an index in Band.Labels.
-					Band.Labels.AddRange(new Altetro.ReportLabel[]{new Altetro.ReportLabel("|")});
+					Band.Labels.AddRange(new ReportLabel[]{new ReportLabel("|")});
 					continue;
 				}
 	
@@ -504,7 +504,7 @@ namespace Altetro
 				int bf = 0;
 				if(lab.Length > 5) bf = Convert.ToUInt16(lab[5]);
 
-				Band.Labels.Add(new Altetro.ReportLabel(txt, al, bod));
+				Band.Labels.Add(new ReportLabel(txt, al, bod));
 				// The new label is looked up by i + startLbl, which is only correct while no "|"
 				// entry has been added before it.
 				ReportLabel lbl = Band.Labels[i + startLbl];

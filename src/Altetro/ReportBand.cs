@@ -47,7 +47,7 @@ namespace Altetro
 			{
 				if (srcLabels[i] == "|")
 				{
-					this.Labels.AddRange(new Altetro.ReportLabel[]{new Altetro.ReportLabel("|")});
+					this.Labels.AddRange(new ReportLabel[]{new ReportLabel("|")});
 					continue;
 				}
 	
