@@ -17,14 +17,14 @@ namespace Altetro
         public int Height = 25;
         public int Left;
         public int Top;
-        /// <summary>
-        /// Horizontal alignment is cast straight to StringAlignment, so 0 means near, 1 centre and
-        /// 2 far.
-        /// </summary>
         public int vAlign = 1;    // 0-top, 1-center, 2-bottom
         public Color BackColor = Color.Empty;
         public bool MultiLine = true;
         private Font _font;
+        /// <summary>
+        /// Horizontal alignment is cast straight to StringAlignment, so 0 means near, 1 centre and
+        /// 2 far.
+        /// </summary>
         public int Alignment;
         /// <summary>
         /// Any value above 0 makes Text be read as a column name instead of being drawn as literal
