@@ -1,4 +1,3 @@
-using SudokuInternals;
 namespace SudokuInternals{
     /// <summary>
     /// Only the three declared values are valid; code reading this can assume None, Partial or
